@@ -1,5 +1,5 @@
 using TORRELIO.DAL;
-using Microsoft.Practices.Unity;
+using Unity;
 
 namespace TORRELIO.CONTEXT
 {
