@@ -1,0 +1,8 @@
+namespace TORRELIO.Entities
+{
+    public class Hospital
+    {
+        public int HospitalID { get; set; }
+        public string HospitalName { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace TORRELIO.Entities
+{
+    public class Role
+    {
+        public int RoleID { get; set; }
+        public string RoleName { get; set; }
+    }
+}
