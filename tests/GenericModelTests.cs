@@ -110,7 +110,7 @@ namespace TORRELIO.Tests
             Assert.Equal("welcome", model.GalaxyLogin("test_login", parameters, ref userId, ref ldapFlag, ref email, ref userName, ref mobile, ref company));
             Assert.Equal(new[] { "7", "N", "anna@example.org", "anna", "555", "Clinic" }, new[] { userId, ldapFlag, email, userName, mobile, company });
 
-            Assert.Equal(string.Empty, model.GalaxyLogin("test_no_such_login", parameters, ref userId, ref ldapFlag, ref email, ref userName, ref mobile, ref company));
+            Assert.ThrowsAny<Exception>(() => model.GalaxyLogin("test_no_such_login", parameters, ref userId, ref ldapFlag, ref email, ref userName, ref mobile, ref company));
         }
     }
 }

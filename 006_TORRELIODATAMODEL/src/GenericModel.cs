@@ -109,11 +109,11 @@ namespace TORRELIO.DATAMODEL
                     }
                     catch (Exception)
                     {
-
+                        throw;
                     }
                 }
             }
-            // Returns PO_MESSAGE, or an empty string if the procedure did not complete.
+            // Returns PO_MESSAGE; a failure is thrown to the caller.
             return po_Message;
 
         }
@@ -646,14 +646,14 @@ namespace TORRELIO.DATAMODEL
 
         private OracleType GetOracleParameterType(PropertyInfo propertyInfo)
         {
-            // Maps a property's CLR type to the Oracle type of its parameter: int, long and short
-            // go to Int32, float and double go to Number, DateTime goes to DateTime, and every
+            // Maps a property's CLR type to the Oracle type of its parameter: int and short
+            // go to Int32, long, float and double go to Number, DateTime goes to DateTime, and every
             // other type, including nullable and decimal, is sent as VarChar.
-            if (propertyInfo.PropertyType == typeof(int) || propertyInfo.PropertyType == typeof(long)
-                 || propertyInfo.PropertyType == typeof(int) || propertyInfo.PropertyType == typeof(long)
+            if (propertyInfo.PropertyType == typeof(int)
                 || propertyInfo.PropertyType == typeof(short))
                 return OracleType.Int32;
-            else if (propertyInfo.PropertyType == typeof(float) || propertyInfo.PropertyType == typeof(double))
+            else if (propertyInfo.PropertyType == typeof(float) || propertyInfo.PropertyType == typeof(double)
+                || propertyInfo.PropertyType == typeof(long))
                 return OracleType.Number;
             else if (propertyInfo.PropertyType == typeof(System.DateTime))
                 return OracleType.DateTime;
@@ -668,10 +668,11 @@ namespace TORRELIO.DATAMODEL
         public OracleParameter GetOracleParameter<T>(T param, string paramName)
         {
             OracleType paramType;
-            if (typeof(T) == typeof(int) || typeof(T) == typeof(long)
-              || typeof(T) == typeof(int) || typeof(T) == typeof(long)
+            if (typeof(T) == typeof(int)
              || typeof(T) == typeof(short))
                 paramType = OracleType.Int32;
+            else if (typeof(T) == typeof(long))
+                paramType = OracleType.Number;
             else if (typeof(T) == typeof(float) || typeof(T) == typeof(double))
                 paramType = OracleType.Double;
             else if (typeof(T) == typeof(System.DateTime))
