@@ -18,4 +18,4 @@ mariadb -e "CREATE DATABASE IF NOT EXISTS torrelio;
   CREATE USER IF NOT EXISTS 'torrelio'@'%' IDENTIFIED BY 'torrelio';
   CREATE USER IF NOT EXISTS 'torrelio'@'localhost' IDENTIFIED BY 'torrelio';
   GRANT ALL ON torrelio.* TO 'torrelio'@'%', 'torrelio'@'localhost';"
-mariadb torrelio < 007_TORRELIODAL/TORRELIO.sql
+mariadb torrelio < TORRELIO.DAL/TORRELIO.sql
