@@ -11,7 +11,7 @@ namespace TORRELIO.BLL
     /// </summary>
     public class BranchBLL
     {
-        IBranchDAl branchDAL;
+        IBranchDAL branchDAL;
         /// <summary>
         /// The data-layer class is fixed here, so swapping storage means changing this constructor.
         /// </summary>

@@ -5,7 +5,7 @@ using TORRELIO.Entities;
 
 namespace TORRELIO.DAL
 {
-    public class BranchDAL : IBranchDAl
+    public class BranchDAL : IBranchDAL
     {
         IGenericModel genericModel;
         public BranchDAL()

@@ -3,7 +3,7 @@ using TORRELIO.Entities;
 
 namespace TORRELIO.DAL.Interface
 {
-    public interface IBranchDAl
+    public interface IBranchDAL
     {
         List<Branch> GetAllBranch();
         List<Branch> GetBranchByHospitalID(int hospitalID);
