@@ -15,13 +15,9 @@ namespace TORRELIO.BLL
         {
             roleDAL = new RoleDAL();
         }
-        /// <summary>
-        /// The list of roles comes from the data layer's AddAllRoles method, despite the name,
-        /// because that method returns the role list.
-        /// </summary>
         public List<Role> GetAllStaffRole()
         {
-            return roleDAL.AddAllRoles();
+            return roleDAL.GetAllRoles();
         }
         public bool AddRole(Role role)
         {

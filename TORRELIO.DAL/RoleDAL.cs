@@ -12,7 +12,7 @@ namespace TORRELIO.DAL
         {
             genericModel = new GenericModel();
         }
-        public List<Role> AddAllRoles()
+        public List<Role> GetAllRoles()
         {
             return genericModel.CallGenericSProcedure<Role>("ROLE_GET_ALL");
         }

@@ -5,7 +5,7 @@ namespace TORRELIO.DAL.Interface
 {
     public interface IRoleDAL
     {
-        List<Role> AddAllRoles();
+        List<Role> GetAllRoles();
         bool Add(Role role);
         bool Update(Role role);
         bool Delete(Role role);
