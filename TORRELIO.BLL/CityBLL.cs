@@ -11,27 +11,27 @@ namespace TORRELIO.BLL
     /// </summary>
     public class CityBLL
     {
-        ICityDAL cityDaL;
+        ICityDAL cityDAL;
         public CityBLL()
         {
-            cityDaL = new CityDAL();
+            cityDAL = new CityDAL();
         }
 
         public List<City> GetAllCity()
         {
-           return cityDaL.GetAllCities();
+           return cityDAL.GetAllCities();
         }
         public bool Add(City city)
         {
-            return cityDaL.Add(city);
+            return cityDAL.Add(city);
         }
         public bool Update(City city)
         {
-            return cityDaL.Update(city);
+            return cityDAL.Update(city);
         }
         public bool Delete(City city)
         {
-            return cityDaL.Delete(city);
+            return cityDAL.Delete(city);
         }
 
     }
