@@ -18,21 +18,17 @@ namespace TORRELIO.BLL
         {
             return experienceDAL.GetExperiencesByID(staffid);
         }
-        /// <summary>
-        /// The parameter is a whole StaffExperiences object despite its name; it is handed on
-        /// unchanged.
-        /// </summary>
-        public bool AddExperiences(StaffExperiences staffid)
+        public bool AddExperiences(StaffExperiences staffExperiences)
         {
-            return experienceDAL.Add(staffid);
+            return experienceDAL.Add(staffExperiences);
         }
-        public bool UpdateExperiences(StaffExperiences staffid)
+        public bool UpdateExperiences(StaffExperiences staffExperiences)
         {
-            return experienceDAL.Update(staffid);
+            return experienceDAL.Update(staffExperiences);
         }
-        public bool DeleteExperiences(StaffExperiences staffid)
+        public bool DeleteExperiences(StaffExperiences staffExperiences)
         {
-            return experienceDAL.Delete(staffid);
+            return experienceDAL.Delete(staffExperiences);
         }
     }
 }

@@ -18,21 +18,17 @@ namespace TORRELIO.BLL
         {
             return qualificationDAL.GetQualificationById(staffID);
         }
-        /// <summary>
-        /// The parameter named staffid is a full StaffQualification object; Add, Update and Delete
-        /// all forward it unchanged.
-        /// </summary>
-        public bool AddQualification(StaffQualification staffid)
+        public bool AddQualification(StaffQualification staffQualification)
         {
-            return qualificationDAL.Add(staffid);
+            return qualificationDAL.Add(staffQualification);
         }
-        public bool UpdateQualification(StaffQualification staffid)
+        public bool UpdateQualification(StaffQualification staffQualification)
         {
-            return qualificationDAL.Update(staffid);
+            return qualificationDAL.Update(staffQualification);
         }
-        public bool DeleteQualification(StaffQualification staffid)
+        public bool DeleteQualification(StaffQualification staffQualification)
         {
-            return qualificationDAL.Delete(staffid);
+            return qualificationDAL.Delete(staffQualification);
         }
     }
 }
