@@ -73,7 +73,7 @@ namespace TORRELIO.DATAMODEL
         /// Runs the login procedure and copies its named outputs into the ref arguments. The caller
         /// must supply every output parameter read below.
         /// </summary>
-        public   string GalaxyLogin(string procedureName, OracleParameter[] spParameters, ref string PO_USER_ID,ref string PO_LDAG_FLAG,ref string PO_EMAIL_ID,ref string PO_USER_NAME,ref string PO_MOBILE_NO,ref string PO_COMAPNY)
+        public   string GalaxyLogin(string procedureName, OracleParameter[] spParameters, ref string PO_USER_ID,ref string PO_LDAP_FLAG,ref string PO_EMAIL_ID,ref string PO_USER_NAME,ref string PO_MOBILE_NO,ref string PO_COMPANY)
         {
             string po_Message = string.Empty;
             DataSet dt = new DataSet();
@@ -94,16 +94,14 @@ namespace TORRELIO.DATAMODEL
                         // Only the user id is trimmed; the other outputs are passed on as they
                         // are.
                         PO_USER_ID = objCMD.Parameters["PO_USER_ID"].Value.ToString().Trim();
-                        // The ref argument is PO_LDAG_FLAG, but it is read from the parameter
-                        // named PO_LDAP_FLAG.
-                        PO_LDAG_FLAG = objCMD.Parameters["PO_LDAP_FLAG"].Value.ToString();
+                        PO_LDAP_FLAG = objCMD.Parameters["PO_LDAP_FLAG"].Value.ToString();
                         PO_EMAIL_ID = objCMD.Parameters["PO_EMAIL_ID"].Value.ToString();
                         PO_USER_NAME = objCMD.Parameters["PO_USER_NAME"].Value.ToString();
                         PO_MOBILE_NO = objCMD.Parameters["PO_MOBILE_NO"].Value.ToString();
                         po_Message = objCMD.Parameters["PO_MESSAGE"].Value.ToString();
                         // PO_COMAPNY must match the procedure's parameter name exactly as spelled
                         // here.
-                        PO_COMAPNY = objCMD.Parameters["PO_COMAPNY"].Value.ToString();
+                        PO_COMPANY = objCMD.Parameters["PO_COMAPNY"].Value.ToString();
                         Conn.Close();
 
                     }

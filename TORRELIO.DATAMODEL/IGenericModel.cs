@@ -19,7 +19,7 @@ namespace TORRELIO.DATAMODEL
         /// <summary>
         /// Returns PO_MESSAGE and fills the ref arguments from the procedure's named outputs.
         /// </summary>
-        string GalaxyLogin(string procedureName, OracleParameter[] spParameters, ref string PO_USER_ID, ref string PO_LDAG_FLAG, ref string PO_EMAIL_ID, ref string PO_USER_NAME, ref string PO_MOBILE_NO, ref string PO_COMAPNY);
+        string GalaxyLogin(string procedureName, OracleParameter[] spParameters, ref string PO_USER_ID, ref string PO_LDAP_FLAG, ref string PO_EMAIL_ID, ref string PO_USER_NAME, ref string PO_MOBILE_NO, ref string PO_COMPANY);
         List<T> CallSProcedureToGetObject<T>(string procedureName) where T : class, new();
         List<TResult> CallGenericSProcedure<TParam, TResult>(string procedureName, TParam objCMDParameter)
             where TParam : class, new() where TResult : class, new();
