@@ -76,7 +76,6 @@ namespace TORRELIO.DATAMODEL
         public   string GalaxyLogin(string procedureName, OracleParameter[] spParameters, ref string PO_USER_ID,ref string PO_LDAP_FLAG,ref string PO_EMAIL_ID,ref string PO_USER_NAME,ref string PO_MOBILE_NO,ref string PO_COMPANY)
         {
             string po_Message = string.Empty;
-            DataSet dt = new DataSet();
             
             using (OracleConnection Conn = new OracleConnection(OraConnectionString))
             {
@@ -131,7 +130,7 @@ namespace TORRELIO.DATAMODEL
                     objCMD.CommandType = CommandType.StoredProcedure;
                     if (spParameters != null)
                     {
-                        objCMD.Parameters.AddRange(spParameters.ToArray());
+                        objCMD.Parameters.AddRange(spParameters);
                     }
                     // PO_CURSOR and PO_MESSAGE are always added here, so callers must not pass
                     // them in spParameters.
@@ -406,7 +405,7 @@ namespace TORRELIO.DATAMODEL
                 oraCommand.CommandType = CommandType.StoredProcedure;
                 if (spParameters != null)
                 {
-                    oraCommand.Parameters.AddRange(spParameters.ToArray());
+                    oraCommand.Parameters.AddRange(spParameters);
                 }
                 oraCommand.ExecuteNonQuery();
             }
@@ -629,9 +628,7 @@ namespace TORRELIO.DATAMODEL
           
             foreach (PropertyInfo proInfo in dbObject.GetType().GetProperties())
             {
-                // The first instance is replaced right away, so only the second one is used.
                 OracleParameter param = new OracleParameter();
-                param = new OracleParameter();
                 param.Direction = ParameterDirection.Input;
                 param.ParameterName = proInfo.Name;
                 param.Value = proInfo.GetValue(dbObject, null);
