@@ -4,7 +4,7 @@ namespace TORRELIO.Extension
 {
     public class TORRELIOConfig
     {
-        private static string _getSqlConnectionString = null;
+        private static string _sqlConnectionString = null;
         /// <summary>
         /// Shared read point for the configured database connection string.
         /// </summary>
@@ -12,15 +12,14 @@ namespace TORRELIO.Extension
         {
             get 
             {
-                if (_getSqlConnectionString == null)
+                if (_sqlConnectionString == null)
                 {
                     // A missing "ConnectionString" entry gives null here, so ToString throws
                     // NullReferenceException rather than returning null.
-                    var getSqlConnectionString = ConfigurationManager.ConnectionStrings["ConnectionString"].ToString();
-                    return getSqlConnectionString;
+                    return ConfigurationManager.ConnectionStrings["ConnectionString"].ToString();
                 }
                 else
-                    return _getSqlConnectionString;
+                    return _sqlConnectionString;
             }
         }
     }
